@@ -90,4 +90,12 @@ namespace InfragisticsExampleWithListInsteadOfObservableCollection.Annotations
         /// </summary>
         IS_NOT_NULL = 3
     }
+
+    /// <summary>
+    /// Marks the method that raises PropertyChanged for the member named by its argument.
+    /// </summary>
+    [AttributeUsage(AttributeTargets.Method)]
+    public sealed class NotifyPropertyChangedInvocatorAttribute : Attribute
+    {
+    }
 }

@@ -1,0 +1,8 @@
+using System.Windows;
+
+namespace InfragisticsExampleWithListInsteadOfObservableCollection
+{
+    public partial class App : Application
+    {
+    }
+}
