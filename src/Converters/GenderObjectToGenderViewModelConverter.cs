@@ -1,7 +1,10 @@
+using System;
+using System.Collections.ObjectModel;
 using System.Globalization;
 using System.Linq;
 using System.Windows.Data;
 using InfragisticsExampleWithListInsteadOfObservableCollection.Model;
+using InfragisticsExampleWithListInsteadOfObservableCollection.ViewModel;
 
 namespace InfragisticsExampleWithListInsteadOfObservableCollection.Converters
 {
@@ -11,21 +14,20 @@ namespace InfragisticsExampleWithListInsteadOfObservableCollection.Converters
     /// </summary>
     public class GenderObjectToGenderViewModelConverter : IValueConverter
     {
-        public object Convert(object value, System.Type targetType, object parameter, CultureInfo culture)
+        public object Convert(object value, Type targetType, object parameter, CultureInfo culture)
         {
             GenderObject gender = value as GenderObject;
             CollectionViewSource genderCollectionViewSource = parameter as CollectionViewSource;
             // Yields null when the source isn't an ObservableCollection of GenderViewModel or no
             // Id matches; a null parameter throws here.
-            var result = (genderCollectionViewSource.Source as System.Collections.ObjectModel.ObservableCollection<ViewModel.GenderViewModel>)?.FirstOrDefault(c => c.Id == gender?.Id);
-            return result;
+            return (genderCollectionViewSource.Source as ObservableCollection<GenderViewModel>)?.FirstOrDefault(c => c.Id == gender?.Id);
         }
 
-        public object ConvertBack(object value, System.Type targetType, object parameter, CultureInfo culture)
+        public object ConvertBack(object value, Type targetType, object parameter, CultureInfo culture)
         {
             // Hands back the wrapped GenderObject, so the student then holds the very object
             // shared by the list.
-            return (value as ViewModel.GenderViewModel)?.Gender;
+            return (value as GenderViewModel)?.Gender;
         }
     }
 }
