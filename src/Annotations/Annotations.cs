@@ -15,7 +15,7 @@ namespace InfragisticsExampleWithListInsteadOfObservableCollection.Annotations
         Default = Itself,
         Itself = 1,
         /// <summary>
-        /// Members of entity marked with attribute are usedd implicitly
+        /// Members of entity marked with attribute are used implicitly
         /// </summary>
         Members = 2,
         /// <summary>
